@@ -2245,11 +2245,11 @@ namespace OCR.Engines.FR10
 			chkDetectBackColor.DataBindings.Add( "Checked",
 				frSettings.PageSynthesis, "DetectBackColor" );
 			chkDetectBold.DataBindings.Add( "Checked",
-				frSettings.PageSynthesis, "DetectBold" );
+				frSettings.DocSynthesis, "DetectBold" );
 			chkDetectDropCaps.DataBindings.Add( "Checked",
 				frSettings.DocSynthesis, "DetectDropCaps" );
 			chkDetectFontSize.DataBindings.Add( "Checked",
-				frSettings.PageSynthesis, "DetectFontSize" );
+				frSettings.DocSynthesis, "DetectFontSize" );
 			chkDetectItalic.DataBindings.Add( "Checked",
 				frSettings.DocSynthesis, "DetectItalic" );
 			chkDetectSerifs.DataBindings.Add( "Checked",
@@ -2284,7 +2284,7 @@ namespace OCR.Engines.FR10
 			chkInsertEmptyParagraphsForBigInterlines.DataBindings.Add( "Checked",
 				frSettings.PageSynthesis, "InsertEmptyParagraphsForBigInterlines" );
 			chkDetectFontFamily.DataBindings.Add( "Checked",
-				frSettings.PageSynthesis, "DetectFontFamily" );
+				frSettings.DocSynthesis, "DetectFontFamily" );
 			// Paragraph extraction mode is not bound either. It is loaded here and saved in
 			// SaveOther.
 			cmbParagraphExtrMode.SelectedIndex = frSettings.PageSynthesis.ParagraphExtractionMode;
