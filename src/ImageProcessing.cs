@@ -6,7 +6,7 @@ namespace OCR.Engines.FR10
 {
 /// <summary>
 /// Image processing options, saved under an "ImageProcessing" element. The int defaults lie in
-/// the ranges of the dialog's boxes; SkewFlags is a bit set and Rotation -1 means automatic.
+/// the ranges of the dialog's boxes; SkewFlags is a bit set, one bit per skew check box.
 /// </summary>
 internal class ImageProcessing : XmlDataObject
 {
