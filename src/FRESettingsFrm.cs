@@ -2129,6 +2129,7 @@ namespace OCR.Engines.FR10
 			chkRemoveColorObj_CheckedChanged( null, null );
 			chkConvertToBW_CheckedChanged( null, null );
 			chkRemoveGarbage_CheckedChanged( null, null );
+			chkDetectMonospace_CheckedChanged( null, null );
 			// Default dither choice before binding. The Dither binding below replaces it with the
 			// stored value.
 			cmbDither.SelectedIndex = 1;
@@ -2703,7 +2704,7 @@ namespace OCR.Engines.FR10
 		{
 			// Index 1 means a fixed process count, and only then is the count box shown.
 			updRecCount.Visible = cmbRecProcesses.SelectedIndex == 1;
-			if( updRecCount.Visible )
+			if( cmbRecProcesses.SelectedIndex == 1 )
 			{
 				// Raise Value before Minimum so Value is never below the new minimum of 1.
 				if( updRecCount.Value == 0 )

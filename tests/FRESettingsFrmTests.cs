@@ -79,6 +79,7 @@ namespace OCR.Engines.FR10.Tests
             settings.PreProf.Enabled = true;
             settings.PreProf.Predefined = "BookArchiving_Speed";
             settings.MultiProc.RecProcessesCount = 3;
+            settings.DocSynthesis.DetectMonospace = false;
 
             using (FRESettingsFrm form = Open(settings))
             {
@@ -94,6 +95,8 @@ namespace OCR.Engines.FR10.Tests
                 Assert.False(Find<TabControl>(form, "mainTab").TabPages.ContainsKey("pageRecognition"));
                 Assert.Equal(1, Find<ComboBox>(form, "cmbRecProcesses").SelectedIndex);
                 Assert.Equal(3, Find<NumericUpDown>(form, "updRecCount").Value);
+                Assert.Equal(1, Find<NumericUpDown>(form, "updRecCount").Minimum);
+                Assert.False(Find<ComboBox>(form, "cmbMonospace").Enabled);
             }
         }
 
