@@ -2139,20 +2139,19 @@ namespace OCR.Engines.FR10
 			// SkewFlags is a bit set with one bit per checkbox: 1, 2 (black squares horz/vert), 4,
 			// 8 (lines), 16, 32 (text). For example, 20 = 16 + 4 checks text-horizontal and
 			// lines-horizontal. SaveSkewFlags rebuilds the value from the same bits.
-			FREngine.CorrectSkewModeEnum skew =
-				( FREngine.CorrectSkewModeEnum )frSettings.ImageProcessing.SkewFlags;
+			int skew = frSettings.ImageProcessing.SkewFlags;
 			chkSkewBlackSquaresHorz.Checked =
-				( ( int )skew & 1 ) == 1;
+				( skew & 1 ) == 1;
 			chkSkewBlackSquaresVert.Checked =
-				( ( int )skew & 2 ) == 2;
+				( skew & 2 ) == 2;
 			chkSkewLinesHorz.Checked =
-				( ( int )skew & 4 ) == 4;
+				( skew & 4 ) == 4;
 			chkSkewLinesVert.Checked =
-				( ( int )skew & 8 ) == 8;
+				( skew & 8 ) == 8;
 			chkSkewTextHorz.Checked =
-				( ( int )skew & 16 ) == 16;
+				( skew & 16 ) == 16;
 			chkSkewTextVert.Checked =
-				( ( int )skew & 32 ) == 32;
+				( skew & 32 ) == 32;
 
 			// Rotation -1 uses combo index 0, and every other value is shifted up by one (0 →
 			// index 1, 3 → index 4). SaveRotation applies the reverse mapping.
@@ -2612,27 +2611,27 @@ namespace OCR.Engines.FR10
 		{
 			// The value is built from zero, so clearing a checkbox drops its bit. The bit values
 			// match the ones read in the constructor.
-			FREngine.CorrectSkewModeEnum skew = ( FREngine.CorrectSkewModeEnum )0;
+			int skew = 0;
 
 			if( chkSkewBlackSquaresHorz.Checked )
-				skew |= ( FREngine.CorrectSkewModeEnum )1;
+				skew |= 1;
 
 			if( chkSkewBlackSquaresVert.Checked )
-				skew |= ( FREngine.CorrectSkewModeEnum )2;
+				skew |= 2;
 
 			if( chkSkewLinesHorz.Checked )
-				skew |= ( FREngine.CorrectSkewModeEnum )4;
+				skew |= 4;
 
 			if( chkSkewLinesVert.Checked )
-				skew |= ( FREngine.CorrectSkewModeEnum )8;
+				skew |= 8;
 
 			if( chkSkewTextHorz.Checked )
-				skew |= ( FREngine.CorrectSkewModeEnum )16;
+				skew |= 16;
 
 			if( chkSkewTextVert.Checked )
-				skew |= ( FREngine.CorrectSkewModeEnum )32;
+				skew |= 32;
 
-			frSettings.ImageProcessing.SkewFlags = ( int )skew;
+			frSettings.ImageProcessing.SkewFlags = skew;
 		}
 
 		/// <summary>

@@ -5,10 +5,6 @@ using System;
 
 namespace FREngine
 {
-    public enum CorrectSkewModeEnum
-    {
-    }
-
     public class Engine : IDisposable
     {
         /// <summary>
