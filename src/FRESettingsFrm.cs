@@ -2644,8 +2644,8 @@ namespace OCR.Engines.FR10
 
 			// CheckedItems holds the list's strings, and they are passed to SetRecLanguages
 			// exactly as displayed.
-			foreach( string sa in chkListLanguages.CheckedItems )
-				lanCol.Add( sa );
+			foreach( string lang in chkListLanguages.CheckedItems )
+				lanCol.Add( lang );
 
 			// With no language checked, a fixed language pair is stored instead of an empty list.
 			if( lanCol.Count == 0 )
